@@ -15,9 +15,6 @@ namespace WPF_ListBox
         public MainWindow()
         {
             InitializeComponent();
-            // Makes the window its own binding source, so {Binding MyCollection} in the XAML
-            // resolves to the property below.
-            this.DataContext = this;
 
             ObservableCollection<String> myCol = new ObservableCollection<string>();
             myCol.Add("test text 1");
@@ -44,6 +41,10 @@ namespace WPF_ListBox
             // Must run before the binding reads the property, because the setter raises no change
             // notification.
             this.MyCollection = myCol;
+
+            // Makes the window its own binding source, so {Binding MyCollection} in the XAML
+            // resolves to the property below.
+            this.DataContext = this;
         }
 
         public ObservableCollection<string> MyCollection
